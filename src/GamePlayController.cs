@@ -1,0 +1,4 @@
+public class GamePlayController {
+
+	public static int GameScore;
+}
