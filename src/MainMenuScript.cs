@@ -51,11 +51,15 @@ public class MainMenuScript : MonoBehaviour {
 
 	public void ReteryButton()
 	{
+		Time.timeScale = 1;//normal
+		GamePlayController.GameScore = 0;
 		Application.LoadLevel(Application.loadedLevel);
 	}
 
 	public void ReteryButton2()
 	{
+		Time.timeScale = 1;//normal
+		GamePlayController.GameScore = 0;
 		Application.LoadLevel(Application.loadedLevel);
 	}
 

@@ -9,7 +9,6 @@ namespace UnityEngine {
 	}
 
 	public static class Application {
-		// No build settings number the scenes here, so the current one is kept by its name.
 		public static string loadedLevel;
 
 		public static void LoadLevel(string name)

@@ -1,6 +1,4 @@
 #:project ../Menu.csproj
-using System;
-using System.IO;
 using UnityEngine;
 
 public class Tests {
@@ -10,22 +8,14 @@ public class Tests {
 		var output = new StringWriter();
 		Console.SetOut(output);
 		var script = new MainMenuScript();
-		Time.timeScale = 0;
-		script.PalyButton();
-		output.WriteLine(Time.timeScale);
-		script.ReteryButton();
-		script.ReteryButton2();
-		GamePlayController.GameScore = 5;
-		script.MainMenuButton();
-		output.WriteLine(GamePlayController.GameScore);
-		script.SelectMotoButton();
-		Time.timeScale = 0;
-		script.TutorialButton();
-		output.WriteLine(Time.timeScale);
-		script.RateUsButton();
-		script.MoreButton();
+		foreach (Action button in new Action[] { script.PalyButton, script.ReteryButton, script.ReteryButton2, script.MainMenuButton, script.SelectMotoButton, script.TutorialButton, script.RateUsButton, script.MoreButton }) {
+			Time.timeScale = 0;//paused
+			GamePlayController.GameScore = 5;
+			button();
+			output.WriteLine(Time.timeScale + " " + GamePlayController.GameScore);
+		}
 		var url = "https://play.google.com/store/search?q=velveto&hl=en";
-		var expected = string.Join(Environment.NewLine, "BikeRace", "1", "BikeRace", "BikeRace", "MainMenuBike", "0", "BikeSelection", "Tutorial", "1", url, url, "");
+		var expected = string.Join(Environment.NewLine, "BikeRace", "1 5", "BikeRace", "1 0", "BikeRace", "1 0", "MainMenuBike", "0 0", "BikeSelection", "0 5", "Tutorial", "1 5", url, "0 5", url, "0 5", "");
 		if (output.ToString() != expected)
 			throw new Exception(output.ToString());
 	}
