@@ -3,10 +3,6 @@ using UnityEngine.UI;
 
 public class MainMenuScript : MonoBehaviour {
 
-	public MainMenuScript()
-	{
-	}
-
 	// Use this for initialization
 	void Start () {
 	
